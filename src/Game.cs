@@ -1,0 +1,4 @@
+public class Game {
+
+	public System.Action<ScoringObject, int> onHitScoringObject;
+}
