@@ -1,4 +1,3 @@
-# The job's test: four hits leave the latest three on the label.
 if ! dotnet run | tail -n 3 | diff - <(printf 'Ball +20\nPin +30\nBall +40\n'); then
 	echo "0 passed, 1 failed"
 	exit 1

@@ -13,7 +13,7 @@ public class ActionLog : MonoBehaviour {
 	}
 
 
-	void Awake()
+	void OnEnable()
 	{
 		if(GameRoot.instance == null)
 		{

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: only what this project calls.
+// Stand-in for Unity: only what this project calls.
 using System;
 using System.Reflection;
 
@@ -31,15 +31,16 @@ namespace UnityEngine {
 				c.gameObject = this;
 			}
 			SendMessage("Awake");
+			SendMessage("OnEnable");
 		}
 
 		public void SetActive(bool value)
 		{
-			if(activeSelf && !value)
+			if(activeSelf != value)
 			{
-				SendMessage("OnDisable");
+				activeSelf = value;
+				SendMessage(value ? "OnEnable" : "OnDisable");
 			}
-			activeSelf = value;
 		}
 
 		public void SendMessage(string name)
